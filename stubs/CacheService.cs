@@ -72,21 +72,21 @@ namespace CacheServiceStub {
         }
 
         public AuthorizationType CheckAccessForWindowsUsersWithAttributesRetrieve(out KeyValuePair<string, string>[] attributes, string storeName, string applicationName, string itemName, string userSSid, string[] groupsSSid, System.DateTime validFor, bool operationsOnly, KeyValuePair<string, object>[] contextParameters) {
-            return Check(out attributes, this.Item(storeName, applicationName, itemName), Ids(userSSid, groupsSSid));
+            return Check(out attributes, Matching(this.Item(storeName, applicationName, itemName), Ids(userSSid, groupsSSid)));
         }
 
         public AuthorizationType CheckAccessForWindowsUsersWithoutAttributesRetrieve(string storeName, string applicationName, string itemName, string userSSid, string[] groupsSSid, System.DateTime validFor, bool operationsOnly, KeyValuePair<string, object>[] contextParameters) {
             KeyValuePair<string, string>[] attributes;
-            return Check(out attributes, this.Item(storeName, applicationName, itemName), Ids(userSSid, groupsSSid));
+            return Check(out attributes, Matching(this.Item(storeName, applicationName, itemName), Ids(userSSid, groupsSSid)));
         }
 
         public AuthorizationType CheckAccessForDatabaseUsersWithAttributesRetrieve(out KeyValuePair<string, string>[] attributes, string storeName, string applicationName, string itemName, string DBuserSSid, System.DateTime validFor, bool operationsOnly, KeyValuePair<string, object>[] contextParameters) {
-            return Check(out attributes, this.Item(storeName, applicationName, itemName), Ids(DBuserSSid, null));
+            return Check(out attributes, Matching(this.Item(storeName, applicationName, itemName), Ids(DBuserSSid, null)));
         }
 
         public AuthorizationType CheckAccessForDatabaseUsersWithoutAttributesRetrieve(string storeName, string applicationName, string itemName, string DBuserSSid, System.DateTime validFor, bool operationsOnly, KeyValuePair<string, object>[] contextParameters) {
             KeyValuePair<string, string>[] attributes;
-            return Check(out attributes, this.Item(storeName, applicationName, itemName), Ids(DBuserSSid, null));
+            return Check(out attributes, Matching(this.Item(storeName, applicationName, itemName), Ids(DBuserSSid, null)));
         }
 
         public void InvalidateCache() {
@@ -127,17 +127,17 @@ namespace CacheServiceStub {
         private AuthorizedItem[] AuthorizedItems(string storeName, string applicationName, string[] ids) {
             List<AuthorizedItem> items = new List<AuthorizedItem>();
             foreach (XElement item in this.Application(storeName, applicationName).Elements("item")) {
-                if (Matching(item, ids).Any()) {
+                List<XElement> matched = Matching(item, ids);
+                if (matched.Count > 0) {
                     KeyValuePair<string, string>[] attributes;
-                    AuthorizationType outcome = Check(out attributes, item, ids);
+                    AuthorizationType outcome = Check(out attributes, matched);
                     items.Add(new AuthorizedItem { Name = (string)item.Attribute("name"), Type = TypeOf(item), Authorization = outcome, Attributes = attributes });
                 }
             }
             return items.ToArray();
         }
 
-        private static AuthorizationType Check(out KeyValuePair<string, string>[] attributes, XElement item, string[] ids) {
-            List<XElement> matched = Matching(item, ids).ToList();
+        private static AuthorizationType Check(out KeyValuePair<string, string>[] attributes, List<XElement> matched) {
             attributes = matched.SelectMany(authorization => authorization.Elements("attribute"))
                 .Select(attribute => new KeyValuePair<string, string>((string)attribute.Attribute("key"), (string)attribute.Attribute("value"))).ToArray();
             List<AuthorizationType> outcomes = matched.Select(authorization => Parse<AuthorizationType>(authorization.Attribute("outcome"))).ToList();
@@ -147,8 +147,8 @@ namespace CacheServiceStub {
             return outcomes.Contains(AuthorizationType.Allow) ? AuthorizationType.Allow : AuthorizationType.Neutral;
         }
 
-        private static IEnumerable<XElement> Matching(XElement item, string[] ids) {
-            return item.Elements("authorization").Where(authorization => ids.Contains((string)authorization.Attribute("sid")));
+        private static List<XElement> Matching(XElement item, string[] ids) {
+            return item.Elements("authorization").Where(authorization => ids.Contains((string)authorization.Attribute("sid"))).ToList();
         }
 
         private static string[] Ids(string userSSid, string[] groupsSSid) {
