@@ -1,18 +1,18 @@
 namespace NetSqlAzMan.Cache.Service.WCFCacheServicePartnerServiceReference {
+    /// <summary>
+    /// Client proxy for ICacheService. Each operation comes in three forms: a blocking call
+    /// through base.Channel, a Begin/End pair, and an Async method paired with a Completed
+    /// event. The private OnBegin, OnEnd and On...Completed methods adapt the Begin/End pair to
+    /// ClientBase.InvokeAsync, which passes arguments and results as untyped object arrays.
+    /// Each group of three fields below caches those adapters for one operation. An instance
+    /// owns a single channel and should be closed, or aborted after a fault, when no longer
+    /// needed.
+    /// </summary>
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CacheServiceClient : System.ServiceModel.ClientBase<ICacheService>, ICacheService {
 
-        /// <summary>
-        /// Client proxy for ICacheService. Each operation comes in three forms: a blocking call
-        /// through base.Channel, a Begin/End pair, and an Async method paired with a Completed
-        /// event. The private OnBegin, OnEnd and On...Completed methods adapt the Begin/End pair to
-        /// ClientBase.InvokeAsync, which passes arguments and results as untyped object arrays.
-        /// Each group of three fields below caches those adapters for one operation. An instance
-        /// owns a single channel and should be closed, or aborted after a fault, when no longer
-        /// needed.
-        /// </summary>
         private BeginOperationDelegate onBeginCheckAccessForWindowsUsersWithAttributesRetrieveDelegate;
         
         private EndOperationDelegate onEndCheckAccessForWindowsUsersWithAttributesRetrieveDelegate;
